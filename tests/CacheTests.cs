@@ -27,12 +27,15 @@ public class CacheTests
 	{
 		var partType = new Lazy<Type>(() => throw new InvalidOperationException("the host's part type is not here"));
 
-		var import = (ContractBasedImportDefinition)Assert.Single(ImportsDefinitions0.cc(PartOf(partType)));
+		ComposablePartDefinition part = PartOf(partType);
+
+		var import = (ContractBasedImportDefinition)Assert.Single(ImportsDefinitions0.cc(part));
 
 		Assert.Equal("NationalInstruments.Composition.ICompositionHost", import.ContractName);
 		Assert.Equal("NationalInstruments.Composition.ICompositionHost", import.RequiredTypeIdentity);
 		Assert.Equal(ImportCardinality.ExactlyOne, import.Cardinality);
 		Assert.Equal(MemberTypes.Property, ReflectionModelServices.GetImportingMember(import).MemberType);
+		Assert.Same(part, ((ICompositionElement)import).Origin);
 		Assert.False(partType.IsValueCreated);
 	}
 
